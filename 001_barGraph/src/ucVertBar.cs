@@ -105,6 +105,12 @@ namespace barGraph
             e.Graphics.FillRectangle(fclr1, lv);
             // The 2-pixel border is drawn last so it sits on top of both fills.
             e.Graphics.DrawRectangle(pclr1, rt);
+            reg.Dispose();
+            gp.Dispose();
+            gp2.Dispose();
+            bclr1.Dispose();
+            fclr1.Dispose();
+            pclr1.Dispose();
         }
     }
 }

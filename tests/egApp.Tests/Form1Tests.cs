@@ -51,8 +51,15 @@ namespace egApp.Tests
         [Fact]
         public void Rs485TabPollsTheStationUntilStopped()
         {
+            // With no port open the Y buttons write nothing.
+            Click("button1Y3on");
+
             Start485();
             AssertShowsBoard(1);
+            AssertSwitches(1);
+
+            // Connecting again while polling goes on with the new port.
+            Start485();
             AssertSwitches(1);
 
             Click("button_stop");
@@ -70,6 +77,12 @@ namespace egApp.Tests
             Pump(() => false, 500);
             Assert.Equal("0", Find<Label>("L_retN").Text);
             AssertShowsBoard(1);
+
+            // A station that isn't hex fails its passes without ending the polling.
+            Find<TextBox>("textBox_as").Text = "G";
+            Pump(() => false, 500);
+            Find<TextBox>("textBox_as").Text = "AA";
+            Assert.True(Pump(() => Find<Label>("L_retN").Text == "1"));
             Click("button_stop");
         }
 

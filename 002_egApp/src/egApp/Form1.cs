@@ -230,82 +230,98 @@ namespace egApp
         /// </summary>
         private void button_00_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4000, 0);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4000, 0);
         }
 
         private void button_10_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4004, 0);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4004, 0);
         }
 
         private void button_20_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4008, 0);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4008, 0);
         }
 
         private void button_30_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x400C, 0);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x400C, 0);
         }
 
         private void button_40_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4010, 0);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4010, 0);
         }
 
         private void button_50_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4014, 0);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4014, 0);
         }
 
         private void button_60_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4018, 0);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4018, 0);
         }
 
         private void button_70_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x401C, 0);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x401C, 0);
         }
 
         private void button_01_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4000, 1);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4000, 1);
         }
 
         private void button_11_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4004, 1);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4004, 1);
         }
 
         private void button_21_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4008, 1);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4008, 1);
         }
 
         private void button_31_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x400C, 1);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x400C, 1);
         }
 
         private void button_41_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4010, 1);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4010, 1);
         }
 
         private void button_51_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4014, 1);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4014, 1);
         }
 
         private void button_61_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4018, 1);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x4018, 1);
         }
 
         private void button_71_Click(object sender, EventArgs e)
         {
-            dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x401C, 1);
+            if (dev != null)
+                dev.Output(Convert.ToByte(textBox_as.Text, 16), 0x401C, 1);
         }
         /// <summary>
         /// Closes any open port first, so only one RS485 connection exists at a time.
@@ -316,6 +332,7 @@ namespace egApp
             {
                 dev.Close();
             }
+            dev = null;
 
             string port485 = textBox_port.Text;
             // The port text is split on '&'. Only text exactly 9 characters long uses the two-part
@@ -350,9 +367,11 @@ namespace egApp
                 return;
             }
             // The flag must be cleared before the worker starts. If it were still set from an
-            // earlier stop, the do-while loop would run one pass and exit.
+            // earlier stop, the do-while loop would run one pass and exit. A worker that is still
+            // running goes on with the new port.
             stop_clicked = false;
-            backgroundWorker1.RunWorkerAsync();
+            if (!backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
         }
 
         private void button_stop_Click(object sender, EventArgs e)
@@ -389,9 +408,17 @@ namespace egApp
             do
             {
                 // Clearing ok first means that, if SampleAll throws, the field never keeps a stale
-                // success flag.
+                // success flag. A pass with no port or a station that isn't hex shows ok 0, and
+                // polling goes on.
                 adxy.ok = 0;
-                adxy = dev.SampleAll(Convert.ToByte(textBox_as.Text, 16));
+                try
+                {
+                    string station = (string)Invoke(new Func<string>(() => textBox_as.Text));
+                    adxy = dev.SampleAll(Convert.ToByte(station, 16));
+                }
+                catch (Exception)
+                {
+                }
                 
                 backgroundWorker1.ReportProgress(100);
                 Thread.Sleep(200);
