@@ -2,7 +2,7 @@
 # Starts egApp against the board stand-in: ./run.sh [-s station] [-x inputs] [an0 .. an7]
 set -e
 cd "$(dirname "$0")"
-dotnet build 002_egApp/egApp.csproj -nologo -v q
+dotnet build egApp/egApp.csproj -nologo -v q
 dotnet build stubs/egTreeBoard/egTreeBoard.csproj -nologo -v q
 
 # Two pty pairs stand for the RS485 and USB cables; the board sits on their far ends.
@@ -16,4 +16,4 @@ mono stubs/egTreeBoard/bin/Debug/net48/egTreeBoard.exe -t "$links/board485" -t "
 echo "RS485 tab: port $links/rs485, station AA (or the -s given), baud 9600, then 参数重置"
 echo "USB tab: USB启动"
 echo "TCP/IP tab: IPAddress 127.0.0.1, then NET启动"
-EGTREE_USB="$links/usb" mono 002_egApp/bin/Debug/net48/egApp.exe
+EGTREE_USB="$links/usb" mono egApp/bin/Debug/net48/egApp.exe
