@@ -85,9 +85,9 @@ namespace barGraph
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            Brush bclr1 = new SolidBrush(bclr);
-            Brush fclr1 = new SolidBrush(fclr);
-            Pen pclr1 = new Pen(pclr, 2);
+            Brush backBrush = new SolidBrush(bclr);
+            Brush foreBrush = new SolidBrush(fclr);
+            Pen rimPen = new Pen(pclr, 2);
             Rectangle rt = new Rectangle(0, 0, this.Width, this.Height);
             // Integer division truncates the filled height; with Height 105 and a level of 50,
             // 105*50/100 gives 52, so the fill starts at y 53.
@@ -101,16 +101,16 @@ namespace barGraph
             // part above the level and the two fills never overlap.
             Region reg = new Region(gp);
             reg.Exclude(gp2);
-            e.Graphics.FillRegion(bclr1, reg);
-            e.Graphics.FillRectangle(fclr1, lv);
+            e.Graphics.FillRegion(backBrush, reg);
+            e.Graphics.FillRectangle(foreBrush, lv);
             // The 2-pixel border is drawn last so it sits on top of both fills.
-            e.Graphics.DrawRectangle(pclr1, rt);
+            e.Graphics.DrawRectangle(rimPen, rt);
             reg.Dispose();
             gp.Dispose();
             gp2.Dispose();
-            bclr1.Dispose();
-            fclr1.Dispose();
-            pclr1.Dispose();
+            backBrush.Dispose();
+            foreBrush.Dispose();
+            rimPen.Dispose();
         }
     }
 }
